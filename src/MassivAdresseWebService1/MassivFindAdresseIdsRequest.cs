@@ -1,0 +1,45 @@
+namespace MatrikkelWS.MassivAdresseWebService1 {
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://matrikkel.statkart.no/eksternapi/registeroppdatering/v1/modell/massivadres" +
+        "se")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3221.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class MassivFindAdresseIdsRequest : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string kommuneNrField;
+        
+        private MatrikkelContext matrikkelContextField;
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string kommuneNr {
+            get {
+                return this.kommuneNrField;
+            }
+            set {
+                this.kommuneNrField = value;
+                this.RaisePropertyChanged("kommuneNr");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public MatrikkelContext matrikkelContext {
+            get {
+                return this.matrikkelContextField;
+            }
+            set {
+                this.matrikkelContextField = value;
+                this.RaisePropertyChanged("matrikkelContext");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}
