@@ -8,18 +8,6 @@ namespace MatrikkelWS.MassivAdresseWebService_test {
         public MassivAdresseWebServiceClient() {
         }
         
-        public MassivAdresseWebServiceClient(string endpointConfigurationName) : 
-                base(endpointConfigurationName) {
-        }
-        
-        public MassivAdresseWebServiceClient(string endpointConfigurationName, string remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
-        public MassivAdresseWebServiceClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
         public MassivAdresseWebServiceClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {
         }
@@ -29,7 +17,7 @@ namespace MatrikkelWS.MassivAdresseWebService_test {
             return base.Channel.massivFindAdresserIds(request);
         }
         
-        public MatrikkelWS.MassivAdresseWebService1.AdresseId[] massivFindAdresserIds(MatrikkelWS.MassivAdresseWebService1.MassivFindAdresseIdsRequest MassivFindAdresseIdsRequest) {
+        public MatrikkelWS.MassivAdresseWebService_test.AdresseId[] massivFindAdresserIds(MatrikkelWS.MassivAdresseWebService_test.MassivFindAdresseIdsRequest MassivFindAdresseIdsRequest) {
             MatrikkelWS.MassivAdresseWebService_test.massivFindAdresserIdsRequest inValue = new MatrikkelWS.MassivAdresseWebService_test.massivFindAdresserIdsRequest();
             inValue.MassivFindAdresseIdsRequest = MassivFindAdresseIdsRequest;
             MatrikkelWS.MassivAdresseWebService_test.massivFindAdresserIdsResponse retVal = ((MatrikkelWS.MassivAdresseWebService_test.MassivAdresseWebService)(this)).massivFindAdresserIds(inValue);
@@ -41,7 +29,7 @@ namespace MatrikkelWS.MassivAdresseWebService_test {
             return base.Channel.massivFindAdresserIdsAsync(request);
         }
         
-        public System.Threading.Tasks.Task<MatrikkelWS.MassivAdresseWebService_test.massivFindAdresserIdsResponse> massivFindAdresserIdsAsync(MatrikkelWS.MassivAdresseWebService1.MassivFindAdresseIdsRequest MassivFindAdresseIdsRequest) {
+        public System.Threading.Tasks.Task<MatrikkelWS.MassivAdresseWebService_test.massivFindAdresserIdsResponse> massivFindAdresserIdsAsync(MatrikkelWS.MassivAdresseWebService_test.MassivFindAdresseIdsRequest MassivFindAdresseIdsRequest) {
             MatrikkelWS.MassivAdresseWebService_test.massivFindAdresserIdsRequest inValue = new MatrikkelWS.MassivAdresseWebService_test.massivFindAdresserIdsRequest();
             inValue.MassivFindAdresseIdsRequest = MassivFindAdresseIdsRequest;
             return ((MatrikkelWS.MassivAdresseWebService_test.MassivAdresseWebService)(this)).massivFindAdresserIdsAsync(inValue);
@@ -98,7 +86,7 @@ namespace MatrikkelWS.MassivAdresseWebService_test {
             return base.Channel.massivFindVegIds(request);
         }
         
-        public MatrikkelWS.MassivAdresseWebService1.VegId[] massivFindVegIds(MatrikkelWS.MassivAdresseWebService_test.MassivFindVegIdsRequest MassivFindVegIdsRequest) {
+        public MatrikkelWS.MassivAdresseWebService_test.VegId[] massivFindVegIds(MatrikkelWS.MassivAdresseWebService_test.MassivFindVegIdsRequest MassivFindVegIdsRequest) {
             MatrikkelWS.MassivAdresseWebService_test.massivFindVegIdsRequest1 inValue = new MatrikkelWS.MassivAdresseWebService_test.massivFindVegIdsRequest1();
             inValue.MassivFindVegIdsRequest = MassivFindVegIdsRequest;
             MatrikkelWS.MassivAdresseWebService_test.massivFindVegIdsResponse retVal = ((MatrikkelWS.MassivAdresseWebService_test.MassivAdresseWebService)(this)).massivFindVegIds(inValue);
@@ -121,7 +109,7 @@ namespace MatrikkelWS.MassivAdresseWebService_test {
             return base.Channel.massivGetObjects(request);
         }
         
-        public MatrikkelWS.MassivAdresseWebService1.MatrikkelObject[] massivGetObjects(MatrikkelWS.MassivAdresseWebService_test.MassivGetObjectsRequest MassivGetObjectsRequest) {
+        public MatrikkelWS.MassivAdresseWebService_test.MatrikkelObject[] massivGetObjects(MatrikkelWS.MassivAdresseWebService_test.MassivGetObjectsRequest MassivGetObjectsRequest) {
             MatrikkelWS.MassivAdresseWebService_test.massivGetObjectsRequest1 inValue = new MatrikkelWS.MassivAdresseWebService_test.massivGetObjectsRequest1();
             inValue.MassivGetObjectsRequest = MassivGetObjectsRequest;
             MatrikkelWS.MassivAdresseWebService_test.massivGetObjectsResponse retVal = ((MatrikkelWS.MassivAdresseWebService_test.MassivAdresseWebService)(this)).massivGetObjects(inValue);

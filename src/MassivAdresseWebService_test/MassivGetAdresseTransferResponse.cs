@@ -7,10 +7,10 @@ namespace MatrikkelWS.MassivAdresseWebService_test {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class MassivGetAdresseTransferResponse : object, System.ComponentModel.INotifyPropertyChanged {
         
-        private MatrikkelWS.MassivAdresseWebService1.MassivAdresseTransfer transferField;
+        private MatrikkelWS.MassivAdresseWebService_test.MassivAdresseTransfer transferField;
 
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
-        public MatrikkelWS.MassivAdresseWebService1.MassivAdresseTransfer transfer {
+        public MatrikkelWS.MassivAdresseWebService_test.MassivAdresseTransfer transfer {
             get {
                 return this.transferField;
             }
