@@ -113,9 +113,11 @@ namespace MatrikkelStub
         /// copy's place only when every update could be applied.</summary>
         XElement OppdaterAdresser(XElement request)
         {
+            if (request.Element(M + "oppdateringer") == null)
+                throw new InvalidOperationException("oppdateringer is missing");
             Dictionary<long, Entry> copy = objects.ToDictionary(p => p.Key, p => p.Value.Clone());
             List<XElement> resultater = new List<XElement>();
-            foreach (XElement u in request.Elements(M + "oppdateringer").Elements().Elements())
+            foreach (XElement u in request.Element(M + "oppdateringer").Elements().Elements())
             {
                 string kind = u.Name.LocalName;
                 Entry a;
