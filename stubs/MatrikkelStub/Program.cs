@@ -86,7 +86,7 @@ namespace MatrikkelStub
                         while (ServeRequest(tls, register)) { }
                     }
                 }
-                catch (IOException) { }
+                catch (Exception) { } // a refused handshake or a broken request ends only this connection
             }
         }
 

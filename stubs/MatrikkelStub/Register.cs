@@ -27,6 +27,7 @@ namespace MatrikkelStub
         public string Versjon;
         public readonly Dictionary<string, string> Brukere = new Dictionary<string, string>();
         Dictionary<long, Entry> objects = new Dictionary<long, Entry>();
+        readonly object gate = new object();
 
         public static Register Load(string path)
         {
@@ -65,7 +66,7 @@ namespace MatrikkelStub
         /// request that names what the register doesn't hold throws, and becomes a SOAP fault.</summary>
         public XElement Handle(string action, XElement request)
         {
-            lock (this)
+            lock (gate)
             {
                 switch (action)
                 {
