@@ -50,13 +50,14 @@ namespace MatrikkelStub
                         break;
                     case "vegadresse":
                         e.Type = "Vegadresse"; e.RefId = long.Parse(f[3]); e.Nummer = int.Parse(f[4]);
-                        e.Bokstav = f[5] == "" ? null : f[5]; e.KommuneId = r.objects[e.RefId].KommuneId;
+                        e.Bokstav = f[5] == "" ? null : f[5];
                         break;
                     case "matrikkeladresse":
-                        e.Type = "Matrikkeladresse"; e.RefId = long.Parse(f[3]); e.KommuneId = r.objects[e.RefId].KommuneId;
-                        break;
+                        e.Type = "Matrikkeladresse"; e.RefId = long.Parse(f[3]); break;
                     default: throw new InvalidDataException("Unknown record: " + line);
                 }
+                if (e.Type.EndsWith("adresse"))
+                    e.KommuneId = r.objects[e.RefId].KommuneId; // an address lies in its road's or matrikkelenhet's municipality
                 r.objects.Add(e.Id, e);
             }
             return r;
@@ -114,11 +115,12 @@ namespace MatrikkelStub
         /// copy's place only when every update could be applied.</summary>
         XElement OppdaterAdresser(XElement request)
         {
-            if (request.Element(M + "oppdateringer") == null)
+            XElement oppdateringer = request.Element(M + "oppdateringer");
+            if (oppdateringer == null)
                 throw new InvalidOperationException("oppdateringer is missing");
             Dictionary<long, Entry> copy = objects.ToDictionary(p => p.Key, p => p.Value.Clone());
             List<XElement> resultater = new List<XElement>();
-            foreach (XElement u in request.Element(M + "oppdateringer").Elements().Elements())
+            foreach (XElement u in oppdateringer.Elements().Elements())
             {
                 string kind = u.Name.LocalName;
                 Entry a;
