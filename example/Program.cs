@@ -11,7 +11,10 @@ const int sosiKode = 22;
 MassivAdresse service = new MassivAdresse();
 string error = "";
 
-Console.WriteLine("Register version: " + service.MassivGetMatrikkelversjon(user, password));
+string versjon = service.MassivGetMatrikkelversjon(user, password, ref error);
+if (error != "")
+    return Fail(error);
+Console.WriteLine("Register version: " + versjon);
 
 List<long> adresseIds = new List<long>();
 if ((error = service.MassivFindAdresseIds(user, password, kommuneNr, adresseIds)) != "")

@@ -83,10 +83,13 @@ namespace MatrikkelWS
 
                 moar.oppdateringer = myArray1;
 
-                return client.massivOppdaterAdresser(moar).resultater;
+                MassivAdresseResultater resultater = client.massivOppdaterAdresser(moar).resultater;
+                client.Close();
+                return resultater;
             }
             catch (Exception ex)
             {
+                client.Abort();
                 // Only the innermost exception message is kept, so the outer WCF wrapper text is
                 // lost. The method then returns null.
                 strException = ex.GetBaseException().Message;
@@ -123,10 +126,12 @@ namespace MatrikkelWS
                 {
                     listAdresseIds.Add(ai.id);
                 }
+                client.Close();
                 return strErr;
             }
             catch (Exception ex)
             {
+                client.Abort();
                 // If a failure happens partway through the loop, the ids added before it stay in
                 // the list.
                 return ex.GetBaseException().Message;
@@ -159,10 +164,12 @@ namespace MatrikkelWS
                 {
                     listVegIds.Add(vi.id);
                 }
+                client.Close();
                 return strErr;
             }
             catch (Exception ex)
             {
+                client.Abort();
                 return ex.GetBaseException().Message;
             }
         }
@@ -203,10 +210,13 @@ namespace MatrikkelWS
                 // addresses.
                 magr.includeAssociatedObjects = Associated;
 
-                return client.massivGetAdresseTransfer(magr).transfer.@object;
+                MatrikkelObject[] objects = client.massivGetAdresseTransfer(magr).transfer.@object;
+                client.Close();
+                return objects;
             }
             catch (Exception ex)
             {
+                client.Abort();
                 strException = ex.GetBaseException().Message;
             }
             return null;
@@ -244,20 +254,22 @@ namespace MatrikkelWS
                 }
 
                 magr.matrikkelId = myArray1;
-                return client.massivGetObjects(magr);
+                MatrikkelObject[] objects = client.massivGetObjects(magr);
+                client.Close();
+                return objects;
             }
             catch (Exception ex)
             {
+                client.Abort();
                 strException = ex.GetBaseException().Message;
             }
             return null;
         }
 
         /// <summary>
-        /// The single return value carries either the register version or an error message, and the
-        /// caller has no way to tell which one it got.
+        /// Returns the register version. Returns null and sets strException on any failure.
         /// </summary>
-        public string MassivGetMatrikkelversjon(string Brukernavn, string Passord)
+        public string MassivGetMatrikkelversjon(string Brukernavn, string Passord, ref string strException)
         {
             ServicePointManager.SecurityProtocol |= SecurityProtocolType.Tls12;
             MassivAdresseWebServiceClient client = new MassivAdresseWebServiceClient(GetLocalBinding(), GetRemoteAddress());
@@ -265,6 +277,7 @@ namespace MatrikkelWS
             client.ClientCredentials.UserName.UserName = Brukernavn;
             client.ClientCredentials.UserName.Password = Passord;
 
+            strException = "";
             try
             {
                 MatrikkelContext mc = new MatrikkelContext();
@@ -273,12 +286,16 @@ namespace MatrikkelWS
                 MassivGetMatrikkelversjonRequest moar = new MassivGetMatrikkelversjonRequest();
                 moar.matrikkelContext = mc;
 
-                return client.massivGetMatrikkelversjon(moar).matrikkelversjon;
+                string matrikkelversjon = client.massivGetMatrikkelversjon(moar).matrikkelversjon;
+                client.Close();
+                return matrikkelversjon;
             }
             catch (Exception ex)
             {
-                return ex.GetBaseException().Message;
+                 client.Abort();
+                strException = ex.GetBaseException().Message;
             }
+            return null;
         }
     }
 }

@@ -80,10 +80,13 @@ namespace MatrikkelWS
 
            moar.oppdateringer = myArray1;
 
-           return client.massivOppdaterAdresser(moar).resultater;
+           MassivAdresseResultater resultater = client.massivOppdaterAdresser(moar).resultater;
+           client.Close();
+           return resultater;
         }
         catch (Exception ex)
         {
+           client.Abort();
            strException = ex.GetBaseException().Message;
         }
         return null;
@@ -115,10 +118,12 @@ namespace MatrikkelWS
            {
               listAdresseIds.Add(ai.id);
            }
+           client.Close();
            return strErr;
         }
         catch (Exception ex)
         {
+           client.Abort();
            // Returns the innermost exception message. An empty string is returned only on success.
            return ex.GetBaseException().Message;
         } 
@@ -150,10 +155,12 @@ namespace MatrikkelWS
            {
               listVegIds.Add(vi.id);
            }
+           client.Close();
            return strErr;
         }
         catch (Exception ex)
         {
+           client.Abort();
            return ex.GetBaseException().Message;
         }
      }
@@ -192,10 +199,13 @@ namespace MatrikkelWS
            magr.adresseId = myArray1;
            magr.includeAssociatedObjects = Associated;
 
-           return client.massivGetAdresseTransfer(magr).transfer.@object;
+           MatrikkelObject[] objects = client.massivGetAdresseTransfer(magr).transfer.@object;
+           client.Close();
+           return objects;
         }
         catch (Exception ex)
         {
+           client.Abort();
            strException = ex.GetBaseException().Message;
         }
         return null;
@@ -232,20 +242,22 @@ namespace MatrikkelWS
            }
 
            magr.matrikkelId = myArray1;
-           return client.massivGetObjects(magr);
+           MatrikkelObject[] objects = client.massivGetObjects(magr);
+           client.Close();
+           return objects;
         }
         catch (Exception ex)
         {
+           client.Abort();
            strException = ex.GetBaseException().Message;
         }
         return null;
      }
 
         /// <summary>
-        /// Returns either the version or the error message, and the two cannot be told apart from
-        /// the return value alone.
+        /// Returns the version, or null with the error message in strException.
         /// </summary>
-        public string MassivGetMatrikkelversjon(string Brukernavn, string Passord)
+        public string MassivGetMatrikkelversjon(string Brukernavn, string Passord, ref string strException)
         {
             ServicePointManager.SecurityProtocol |= SecurityProtocolType.Tls12;
             MassivAdresseWebServiceClient client = new MassivAdresseWebServiceClient(GetLocalBinding(), GetRemoteAddress());
@@ -253,6 +265,7 @@ namespace MatrikkelWS
             client.ClientCredentials.UserName.UserName = Brukernavn;
             client.ClientCredentials.UserName.Password = Passord;
 
+            strException = "";
             try
             {
                 MatrikkelContext mc = new MatrikkelContext();
@@ -261,12 +274,16 @@ namespace MatrikkelWS
                 MassivGetMatrikkelversjonRequest moar = new MassivGetMatrikkelversjonRequest();
                 moar.matrikkelContext = mc;
 
-                return client.massivGetMatrikkelversjon(moar).matrikkelversjon;
+                string matrikkelversjon = client.massivGetMatrikkelversjon(moar).matrikkelversjon;
+                client.Close();
+                return matrikkelversjon;
             }
             catch (Exception ex)
             {
-                return ex.GetBaseException().Message;
+                client.Abort();
+                strException = ex.GetBaseException().Message;
             }
+            return null;
         }
    }
 }

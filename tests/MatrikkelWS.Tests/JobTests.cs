@@ -87,7 +87,9 @@ namespace MatrikkelWS.Tests
         [Theory, MemberData(nameof(Services))]
         public void MatrikkelversjonIsTheRegisterVersion(Type service)
         {
-            Assert.Equal("3.17.2", Service(service).MassivGetMatrikkelversjon(User, Password));
+            string error = null;
+            Assert.Equal("3.17.2", Service(service).MassivGetMatrikkelversjon(User, Password, ref error));
+            Assert.Equal("", error);
         }
 
         [Theory, MemberData(nameof(Services))]
@@ -163,9 +165,10 @@ namespace MatrikkelWS.Tests
         public void AWrongPasswordGivesTheMessageAndNoResult(Type service)
         {
             dynamic client = Service(service);
-            Assert.Contains("unauthorized", (string)client.MassivGetMatrikkelversjon(User, "feil"));
-            Assert.Contains("unauthorized", (string)client.MassivFindAdresseIds(User, "feil", "0301", new List<long>()));
             string error = null;
+            Assert.Null(client.MassivGetMatrikkelversjon(User, "feil", ref error));
+            Assert.Contains("unauthorized", error);
+            Assert.Contains("unauthorized", (string)client.MassivFindAdresseIds(User, "feil", "0301", new List<long>()));
             Assert.Null(client.MassivGetVeger(User, "feil", SosiKode, new List<long> { 11 }, ref error));
             Assert.Contains("unauthorized", error);
         }
