@@ -1,6 +1,4 @@
 namespace MatrikkelWS.MassivAdresseWebService_test {
-    using MatrikkelWS.MassivAdresseWebService1;
-
     [System.Diagnostics.DebuggerStepThrough()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public class MassivAdresseWebServiceClient : System.ServiceModel.ClientBase<MatrikkelWS.MassivAdresseWebService_test.MassivAdresseWebService>, MatrikkelWS.MassivAdresseWebService_test.MassivAdresseWebService {

@@ -1,5 +1,4 @@
 namespace MatrikkelWS.MassivAdresseWebService_test {
-    using MatrikkelWS.MassivAdresseWebService1;
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://matrikkel.statkart.no/eksternapi/registeroppdatering/v1/modell/massivadres" +
         "se")]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3221.0")]
