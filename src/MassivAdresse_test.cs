@@ -110,11 +110,11 @@ namespace MatrikkelWS
            MatrikkelContext mc = new MatrikkelContext();
            mc.klientId = "YOUR_CLIENT_ID";
 
-           MassivFindAdresseIdsRequest moar = new MassivFindAdresseIdsRequest();
-           moar.matrikkelContext = mc;
-           moar.kommuneNr = strKommNr;
+           MassivFindAdresseIdsRequest mfar = new MassivFindAdresseIdsRequest();
+           mfar.matrikkelContext = mc;
+           mfar.kommuneNr = strKommNr;
 
-           foreach (AdresseId ai in client.massivFindAdresserIds(moar))
+           foreach (AdresseId ai in client.massivFindAdresserIds(mfar))
            {
               listAdresseIds.Add(ai.id);
            }
@@ -147,11 +147,11 @@ namespace MatrikkelWS
            MatrikkelContext mc = new MatrikkelContext();
            mc.klientId = "YOUR_CLIENT_ID";
 
-           MassivFindVegIdsRequest moar = new MassivFindVegIdsRequest();
-           moar.matrikkelContext = mc;
-           moar.kommuneNr = strKommNr;
+           MassivFindVegIdsRequest mfvr = new MassivFindVegIdsRequest();
+           mfvr.matrikkelContext = mc;
+           mfvr.kommuneNr = strKommNr;
 
-           foreach (VegId vi in client.massivFindVegIds(moar))
+           foreach (VegId vi in client.massivFindVegIds(mfvr))
            {
               listVegIds.Add(vi.id);
            }
@@ -229,20 +229,20 @@ namespace MatrikkelWS
            mc.klientId = "YOUR_CLIENT_ID";
            mc.sosiKode = nSosikode;
 
-           MassivGetObjectsRequest magr = new MassivGetObjectsRequest();
-           magr.matrikkelContext = mc;
+           MassivGetObjectsRequest mgor = new MassivGetObjectsRequest();
+           mgor.matrikkelContext = mc;
 
            VegId[] myArray1 = new VegId[listVegIds.Count];
            int Nr = 0;
            foreach (Int64 l in listVegIds)
            {
-              VegId ai = new VegId();
-              ai.id = l;
-              myArray1[Nr++] = ai;
+              VegId vi = new VegId();
+              vi.id = l;
+              myArray1[Nr++] = vi;
            }
 
-           magr.matrikkelId = myArray1;
-           MatrikkelObject[] objects = client.massivGetObjects(magr);
+           mgor.matrikkelId = myArray1;
+           MatrikkelObject[] objects = client.massivGetObjects(mgor);
            client.Close();
            return objects;
         }
@@ -271,10 +271,10 @@ namespace MatrikkelWS
                 MatrikkelContext mc = new MatrikkelContext();
                 mc.klientId = "YOUR_CLIENT_ID";
 
-                MassivGetMatrikkelversjonRequest moar = new MassivGetMatrikkelversjonRequest();
-                moar.matrikkelContext = mc;
+                MassivGetMatrikkelversjonRequest mgmr = new MassivGetMatrikkelversjonRequest();
+                mgmr.matrikkelContext = mc;
 
-                string matrikkelversjon = client.massivGetMatrikkelversjon(moar).matrikkelversjon;
+                string matrikkelversjon = client.massivGetMatrikkelversjon(mgmr).matrikkelversjon;
                 client.Close();
                 return matrikkelversjon;
             }
