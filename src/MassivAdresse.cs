@@ -110,7 +110,6 @@ namespace MatrikkelWS
             client.ClientCredentials.UserName.UserName = Brukernavn;
             client.ClientCredentials.UserName.Password = Passord;
 
-            string strErr = "";
             try
             {
                 MatrikkelContext mc = new MatrikkelContext();
@@ -127,7 +126,7 @@ namespace MatrikkelWS
                     listAdresseIds.Add(ai.id);
                 }
                 client.Close();
-                return strErr;
+                return "";
             }
             catch (Exception ex)
             {
@@ -150,7 +149,6 @@ namespace MatrikkelWS
             client.ClientCredentials.UserName.UserName = Brukernavn;
             client.ClientCredentials.UserName.Password = Passord;
 
-            string strErr = "";
             try
             {
                 MatrikkelContext mc = new MatrikkelContext();
@@ -165,7 +163,7 @@ namespace MatrikkelWS
                     listVegIds.Add(vi.id);
                 }
                 client.Close();
-                return strErr;
+                return "";
             }
             catch (Exception ex)
             {
@@ -292,7 +290,7 @@ namespace MatrikkelWS
             }
             catch (Exception ex)
             {
-                 client.Abort();
+                client.Abort();
                 strException = ex.GetBaseException().Message;
             }
             return null;

@@ -104,7 +104,6 @@ namespace MatrikkelWS
         client.ClientCredentials.UserName.UserName = Brukernavn;
         client.ClientCredentials.UserName.Password = Passord;
 
-        string strErr = "";
         try
         {
            MatrikkelContext mc = new MatrikkelContext();
@@ -119,7 +118,7 @@ namespace MatrikkelWS
               listAdresseIds.Add(ai.id);
            }
            client.Close();
-           return strErr;
+           return "";
         }
         catch (Exception ex)
         {
@@ -141,7 +140,6 @@ namespace MatrikkelWS
         client.ClientCredentials.UserName.UserName = Brukernavn;
         client.ClientCredentials.UserName.Password = Passord;
 
-        string strErr = "";
         try
         {
            MatrikkelContext mc = new MatrikkelContext();
@@ -156,7 +154,7 @@ namespace MatrikkelWS
               listVegIds.Add(vi.id);
            }
            client.Close();
-           return strErr;
+           return "";
         }
         catch (Exception ex)
         {
